@@ -31,7 +31,7 @@ public class EnemySpawner3Scr : MonoBehaviour
     {
         spawnCount += 1;
 
-        for (int i = 0; enemyCount > i; i++)
+        for (int i = 0; enemyCount > i && ManeyManagerScr.Instance.canSpawn; i++)
         {
             GameObject tmpEnemy = Instantiate(enemyPref) as GameObject;
             tmpEnemy.transform.SetParent(gameObject.transform, false);
