@@ -48,7 +48,7 @@ namespace UnityEngine
             WakeUp();
         }
 
-        // Awake у компонентов, ожививших на активном объекте сцены
+        // Awake у компонентов, оживших на активном объекте сцены
         internal void WakeUp()
         {
             if (!inScene || !activeInHierarchy) return;
@@ -111,13 +111,8 @@ namespace UnityEngine
     {
         internal Transform parentT;
         internal readonly List<Transform> children = new List<Transform>();
-        public Vector3 localPosition;
+        internal Vector3 localPosition;
         public Vector3 localScale = new Vector3(1, 1, 1);
-
-        public Transform parent
-        {
-            get { return parentT; }
-        }
 
         public Vector3 position
         {

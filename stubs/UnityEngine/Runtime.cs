@@ -66,7 +66,7 @@ namespace UnityEngine
             {
                 Vector3 scale = transform.lossyScale;
                 Vector2 size = sprite == null ? new Vector2(0, 0) : sprite.size;
-                return new Bounds { center = transform.position, size = new Vector3(size.x * scale.x, size.y * scale.y) };
+                return new Bounds { size = new Vector3(size.x * scale.x, size.y * scale.y) };
             }
         }
     }
