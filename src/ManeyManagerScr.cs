@@ -2042,14 +2042,13 @@ public class ManeyManagerScr : MonoBehaviour {
 		canSpawn = true;
 	}
 	/// <summary>
-	/// Application.Quit is ignored in the Unity Editor, so there the ad check below is reached with
-	/// the game still running.
+	/// The ad check comes before Application.Quit, which ends a built game.
 	/// </summary>
 	public void Quit(){
-		Application.Quit ();
 		if (Advertisement.IsReady ()) {
 			Advertisement.Show ();
 		}
+		Application.Quit ();
 	}
 	/// <summary>
 	/// Ends the current level, whether it was won or lost. It removes towers, enemies, cells,
@@ -2098,6 +2097,17 @@ public class ManeyManagerScr : MonoBehaviour {
 		// Turning canSpawn off here is what stops further spawning after the level ends.
 		Menu.SetActive (true);
 		canSpawn = false;
+		// A level left or lost unlocks nothing, so its flag is cleared. After a win EnemCount is 0
+		// and the flag stays for newLevel.
+		if (EnemCount > 0) {
+			newLev2 = newLev3 = newLev4 = newLev5 = newLev6 = newLev7 = newLev8 = newLev9 =
+				newLev10 = newLev11 = newLev12 = newLev13 = newLev14 = newLev15 = newLev16 = newLev17 =
+				newLev18 = newLev19 = newLev20 = newLev21 = newLev22 = newLev23 = newLev24 = newLev25 =
+				newLev26 = newLev27 = newLev28 = newLev29 = newLev30 = newLev31 = newLev32 = newLev33 =
+				newLev34 = newLev35 = newLev36 = newLev37 = newLev38 = newLev39 = newLev40 = newLev41 =
+				newLev42 = newLev43 = newLev44 = newLev45 = newLev46 = newLev47 = newLev48 = newLev49 =
+				newLev50 = false;
+		}
 		// FindObjectOfType returns null when no shop exists, so the count is checked first. Only
 		// the first shop found is destroyed.
 		if(FindObjectsOfType<ShopScr>().Length > 0){
@@ -2154,7 +2164,7 @@ public class ManeyManagerScr : MonoBehaviour {
 }
 	/// <summary>
 	/// One flag per level from 2 to 50. newLevN is set by the AttackN method for the level before
-	/// it, and read only in newLevel.
+	/// it, read only in newLevel and cleared by QuitLev when that level is left or lost.
 	/// </summary>
 	private bool newLev2;
 	private bool newLev3;
@@ -2206,15 +2216,14 @@ public class ManeyManagerScr : MonoBehaviour {
 	private bool newLev49;
 	private bool newLev50;
 	/// <summary>
-	/// Called after a win. Every newLev flag set so far is handled on each call, in ascending
-	/// order, and each one overwrites "LevelN". So the highest set flag decides the saved value.
-	/// Example: in one session the player starts level 1 (sets newLev2) and then level 4 (sets
-	/// newLev5). A win then switches on both the Attack2 and Attack5 buttons and leaves "LevelN" at
-	/// 5.
+	/// Called after a win. Every newLev flag still set is handled, in ascending order: the won
+	/// level's and those of levels won before in the session. Each raises "LevelN" to its number,
+	/// never lowers it. Example: with level 5 saved, the player starts level 4 and loses, then wins
+	/// level 1. The win switches on Attack2 only, and "LevelN" stays 5.
 	/// </summary>
 	public void newLevel(){
-		// The flags are only ever set to true in this class, never back to false. Once a level has
-		// been started, its branch runs on every later call in the same session.
+		// QuitLev clears the flags of a level left or lost, so a level won earlier in the session
+		// runs its branch again here, with no change.
 		if (newLev2 == true) {
 			// Menu must carry a menuPanelScr. Otherwise GetComponent returns null and this throws
 			// before anything is saved. The button objects are switched on while the menu is
@@ -2222,206 +2231,206 @@ public class ManeyManagerScr : MonoBehaviour {
 			Menu.GetComponent<menuPanelScr>().Attack2.SetActive(true);
 			// PlayerPrefs.Save writes to disk, and it runs once per set flag. A call with many
 			// flags set does many writes in a row.
-			PlayerPrefs.SetInt ("LevelN", 2);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 2));
 			PlayerPrefs.Save ();
 			// Only the branches for 2, 12, 22, 32 and 42 log. The others save silently.
 			Debug.Log ("Save");
 		}if (newLev3 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack3.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 3);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 3));
 			PlayerPrefs.Save ();
 		}if (newLev4 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack4.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 4);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 4));
 			PlayerPrefs.Save ();
 		}if (newLev5 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack5.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 5);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 5));
 			PlayerPrefs.Save ();
 		}if (newLev6 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack6.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 6);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 6));
 			PlayerPrefs.Save ();
 		}if (newLev7 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack7.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 7);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 7));
 			PlayerPrefs.Save ();
 		}if (newLev8 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack8.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 8);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 8));
 			PlayerPrefs.Save ();
 		}if (newLev9 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack9.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 9);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 9));
 			PlayerPrefs.Save ();
 		}if (newLev10 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack10.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 10);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 10));
 			PlayerPrefs.Save ();
 		}if (newLev11 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack11.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 11);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 11));
 			PlayerPrefs.Save ();
 		}if (newLev12 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack12.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 12);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 12));
 			PlayerPrefs.Save ();
 			Debug.Log ("Save");
 		}if (newLev13 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack13.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 13);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 13));
 			PlayerPrefs.Save ();
 		}if (newLev14 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack14.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 14);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 14));
 			PlayerPrefs.Save ();
 		}if (newLev15 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack15.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 15);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 15));
 			PlayerPrefs.Save ();
 		}if (newLev16 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack16.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 16);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 16));
 			PlayerPrefs.Save ();
 		}if (newLev17 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack17.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 17);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 17));
 			PlayerPrefs.Save ();
 		}if (newLev18 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack18.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 18);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 18));
 			PlayerPrefs.Save ();
 		}if (newLev19 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack19.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 19);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 19));
 			PlayerPrefs.Save ();
 		}if (newLev20 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack20.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 20);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 20));
 			PlayerPrefs.Save ();
 		}if (newLev21 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack21.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 21);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 21));
 			PlayerPrefs.Save ();
 		}if (newLev22 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack22.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 22);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 22));
 			PlayerPrefs.Save ();
 			Debug.Log ("Save");
 		}if (newLev23 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack23.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 23);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 23));
 			PlayerPrefs.Save ();
 		}if (newLev24 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack24.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 24);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 24));
 			PlayerPrefs.Save ();
 		}if (newLev25 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack25.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 25);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 25));
 			PlayerPrefs.Save ();
 		}if (newLev26 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack26.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 26);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 26));
 			PlayerPrefs.Save ();
 		}if (newLev27 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack27.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 27);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 27));
 			PlayerPrefs.Save ();
 		}if (newLev28 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack28.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 28);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 28));
 			PlayerPrefs.Save ();
 		}if (newLev29 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack29.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 29);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 29));
 			PlayerPrefs.Save ();
 		}if (newLev30 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack30.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 30);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 30));
 			PlayerPrefs.Save ();
 		}if (newLev31 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack31.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 31);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 31));
 			PlayerPrefs.Save ();
 		}if (newLev32 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack32.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 32);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 32));
 			PlayerPrefs.Save ();
 			Debug.Log ("Save");
 		}if (newLev33 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack33.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 33);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 33));
 			PlayerPrefs.Save ();
 		}if (newLev34 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack34.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 34);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 34));
 			PlayerPrefs.Save ();
 		}if (newLev35 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack35.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 35);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 35));
 			PlayerPrefs.Save ();
 		}if (newLev36 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack36.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 36);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 36));
 			PlayerPrefs.Save ();
 		}if (newLev37 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack37.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 37);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 37));
 			PlayerPrefs.Save ();
 		}if (newLev38 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack38.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 38);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 38));
 			PlayerPrefs.Save ();
 		}if (newLev39 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack39.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 39);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 39));
 			PlayerPrefs.Save ();
 		}if (newLev40 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack40.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 40);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 40));
 			PlayerPrefs.Save ();
 		}if (newLev41 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack41.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 41);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 41));
 			PlayerPrefs.Save ();
 		}if (newLev42 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack42.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 42);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 42));
 			PlayerPrefs.Save ();
 			Debug.Log ("Save");
 		}if (newLev43 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack43.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 43);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 43));
 			PlayerPrefs.Save ();
 		}if (newLev44 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack44.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 44);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 44));
 			PlayerPrefs.Save ();
 		}if (newLev45 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack45.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 45);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 45));
 			PlayerPrefs.Save ();
 		}if (newLev46 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack46.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 46);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 46));
 			PlayerPrefs.Save ();
 		}if (newLev47 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack47.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 47);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 47));
 			PlayerPrefs.Save ();
 		}if (newLev48 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack48.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 48);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 48));
 			PlayerPrefs.Save ();
 		}if (newLev49 == true) {
 			Menu.GetComponent<menuPanelScr>().Attack49.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 49);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 49));
 			PlayerPrefs.Save ();
 		}if (newLev50 == true) {
 			// Last branch, so "LevelN" never goes above 50 from this method.
 			Menu.GetComponent<menuPanelScr>().Attack50.SetActive(true);
-			PlayerPrefs.SetInt ("LevelN", 50);
+			PlayerPrefs.SetInt ("LevelN", Mathf.Max (PlayerPrefs.GetInt ("LevelN"), 50));
 			PlayerPrefs.Save ();
 		}
 }

@@ -48,4 +48,18 @@ public class GameFlowTests
         Assert.Contains("Save", game.Output.ToString());
         Assert.Contains("Buttons (5): QuitLev, Attack1, Attack2, Quit, debug_t", new Game(prefs: game.Prefs).Run("show"));
     }
+
+    [Fact]
+    public void WinningAnEarlierLevelAfterALostOneUnlocksNothingNewAndKeepsTheSavedLevel()
+    {
+        var game = new Game(savedLevel: 5);
+        game.Run("press Attack5");
+        Game.Manager.LivesCount = 1;
+        Game.Manager.MinusLives();
+        game.Run("press Attack1", "wait 7");
+        Game.Manager.EnemCount = 1;
+        Game.All<EnemyScr>()[0].TakeDamage(1000);
+
+        Assert.Contains("Buttons (8): QuitLev, Attack1, Attack2, Attack3, Attack4, Attack5, Quit, debug_t", new Game(prefs: game.Prefs).Run("show"));
+    }
 }

@@ -91,5 +91,6 @@ namespace UnityEngine
 
         public static float Sin(float f) { return (float)Math.Sin(f); }
         public static float Cos(float f) { return (float)Math.Cos(f); }
+        public static int Max(int a, int b) { return Math.Max(a, b); }
     }
 }
