@@ -34,7 +34,7 @@ public class Tower3Scr : MonoBehaviour
     {
         if (CanShoot())
         {
-            Transform nearestENemy = null;
+            Transform nearestEnemy = null;
             float nearestEnemyDistance = Mathf.Infinity;
             foreach (GameObject Enemy in GameObject.FindGameObjectsWithTag("Enemy"))
             {
@@ -43,13 +43,13 @@ public class Tower3Scr : MonoBehaviour
                 // distances tie.
                 if (dist < nearestEnemyDistance && dist <= range)
                 {
-                    nearestENemy = Enemy.transform;
+                    nearestEnemy = Enemy.transform;
                     nearestEnemyDistance = dist;
                 }
             }
-            if (nearestENemy != null)
+            if (nearestEnemy != null)
             {
-                Shoot(nearestENemy);
+                Shoot(nearestEnemy);
             }
         }
     }

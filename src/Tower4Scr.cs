@@ -30,7 +30,7 @@ public class Tower4Scr : MonoBehaviour
     {
         if (CanShoot())
         {
-            Transform nearestENemy = null;
+            Transform nearestEnemy = null;
             float nearestEnemyDistance = Mathf.Infinity;
             foreach (GameObject Enemy in GameObject.FindGameObjectsWithTag("Enemy"))
             {
@@ -38,13 +38,13 @@ public class Tower4Scr : MonoBehaviour
                 // The range check is inclusive, and the first enemy found wins a distance tie.
                 if (dist < nearestEnemyDistance && dist <= range)
                 {
-                    nearestENemy = Enemy.transform;
+                    nearestEnemy = Enemy.transform;
                     nearestEnemyDistance = dist;
                 }
             }
-            if (nearestENemy != null)
+            if (nearestEnemy != null)
             {
-                Shoot(nearestENemy);
+                Shoot(nearestEnemy);
             }
         }
     }
