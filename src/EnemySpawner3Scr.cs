@@ -33,7 +33,7 @@ public class EnemySpawner3Scr : MonoBehaviour
 
         for (int i = 0; enemyCount > i && ManeyManagerScr.Instance.canSpawn; i++)
         {
-            GameObject tmpEnemy = Instantiate(enemyPref) as GameObject;
+            GameObject tmpEnemy = Instantiate(enemyPref);
             tmpEnemy.transform.SetParent(gameObject.transform, false);
 
             Transform startCellPos = LMS.wayPoints[0].transform;
