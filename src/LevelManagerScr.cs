@@ -162,7 +162,7 @@ public class LevelManagerScr : MonoBehaviour
         float cellHeight = newCell.GetComponent<SpriteRenderer>().bounds.size.y;
         // Rows grow downward from the screen's top-left corner. With a 0.5 wide cell, column 3
         // sits at wV.x+1.5 and row 2 at wV.y-1.0.
-        newCell.transform.position = new Vector3(wV.x + cellWidth * (float)x, wV.y + cellHeight * (float)(-y));
+        newCell.transform.position = new Vector3(wV.x + cellWidth * x, wV.y + cellHeight * -y);
        
         if (isGround)
         {
@@ -196,12 +196,12 @@ public class LevelManagerScr : MonoBehaviour
         {
             for (int j = 0; j < fieldWidth; j++)
             {
-                int val = int.Parse(Level1[i].ToCharArray()[j].ToString());
+                int val = int.Parse(Level1[i][j].ToString());
                 //val-ЭТО НОМЕР МАССИВА
                 Sprite tmpSpr = tileSpr[val];
                 // Ground is decided by sprite identity. If both tileSpr entries were the same
                 // sprite, every cell would count as ground.
-                bool isGround = (tmpSpr == tileSpr[1]) ? true : false;
+                bool isGround = tmpSpr == tileSpr[1];
                 CreateCell(isGround, tmpSpr, j, i, worldPosition);
             }
         }
@@ -220,10 +220,10 @@ public class LevelManagerScr : MonoBehaviour
         {
             for (int j = 0; j < fieldWidth; j++)
             {
-                int val = int.Parse(Level2[i].ToCharArray()[j].ToString());
+                int val = int.Parse(Level2[i][j].ToString());
                 //val-ЭТО НОМЕР МАССИВА
                 Sprite tmpSpr = tileSpr[val];
-                bool isGround = (tmpSpr == tileSpr[1]) ? true : false;
+                bool isGround = tmpSpr == tileSpr[1];
                 CreateCell(isGround, tmpSpr, j, i, worldPosition);
             }
         }
@@ -239,10 +239,10 @@ public class LevelManagerScr : MonoBehaviour
         {
             for (int j = 0; j < fieldWidth; j++)
             {
-                int val = int.Parse(Level3[i].ToCharArray()[j].ToString());
+                int val = int.Parse(Level3[i][j].ToString());
                
                 Sprite tmpSpr = tileSpr[val];
-                bool isGround = (tmpSpr == tileSpr[1]) ? true : false;
+                bool isGround = tmpSpr == tileSpr[1];
                 CreateCell(isGround, tmpSpr, j, i, worldPosition);
             }
         }
@@ -258,10 +258,10 @@ public class LevelManagerScr : MonoBehaviour
         {
             for (int j = 0; j < fieldWidth; j++)
             {
-                int val = int.Parse(Level4[i].ToCharArray()[j].ToString());
+                int val = int.Parse(Level4[i][j].ToString());
                
                 Sprite tmpSpr = tileSpr[val];
-                bool isGround = (tmpSpr == tileSpr[1]) ? true : false;
+                bool isGround = tmpSpr == tileSpr[1];
                 CreateCell(isGround, tmpSpr, j, i, worldPosition);
             }
         }
@@ -277,10 +277,10 @@ public class LevelManagerScr : MonoBehaviour
         {
             for (int j = 0; j < fieldWidth; j++)
             {
-                int val = int.Parse(Level5[i].ToCharArray()[j].ToString());
+                int val = int.Parse(Level5[i][j].ToString());
                
                 Sprite tmpSpr = tileSpr[val];
-                bool isGround = (tmpSpr == tileSpr[1]) ? true : false;
+                bool isGround = tmpSpr == tileSpr[1];
                 CreateCell(isGround, tmpSpr, j, i, worldPosition);
             }
         }
@@ -296,10 +296,10 @@ public class LevelManagerScr : MonoBehaviour
         {
             for (int j = 0; j < fieldWidth; j++)
             {
-                int val = int.Parse(Level6[i].ToCharArray()[j].ToString());
+                int val = int.Parse(Level6[i][j].ToString());
                
                 Sprite tmpSpr = tileSpr[val];
-                bool isGround = (tmpSpr == tileSpr[1]) ? true : false;
+                bool isGround = tmpSpr == tileSpr[1];
                 CreateCell(isGround, tmpSpr, j, i, worldPosition);
             }
         }
@@ -315,10 +315,10 @@ public class LevelManagerScr : MonoBehaviour
         {
             for (int j = 0; j < fieldWidth; j++)
             {
-                int val = int.Parse(Level7[i].ToCharArray()[j].ToString());
+                int val = int.Parse(Level7[i][j].ToString());
                
                 Sprite tmpSpr = tileSpr[val];
-                bool isGround = (tmpSpr == tileSpr[1]) ? true : false;
+                bool isGround = tmpSpr == tileSpr[1];
                 CreateCell(isGround, tmpSpr, j, i, worldPosition);
             }
         }
@@ -334,10 +334,10 @@ public class LevelManagerScr : MonoBehaviour
         {
             for (int j = 0; j < fieldWidth; j++)
             {
-                int val = int.Parse(Level8[i].ToCharArray()[j].ToString());
+                int val = int.Parse(Level8[i][j].ToString());
                
                 Sprite tmpSpr = tileSpr[val];
-                bool isGround = (tmpSpr == tileSpr[1]) ? true : false;
+                bool isGround = tmpSpr == tileSpr[1];
                 CreateCell(isGround, tmpSpr, j, i, worldPosition);
             }
         }
@@ -353,10 +353,10 @@ public class LevelManagerScr : MonoBehaviour
         {
             for (int j = 0; j < fieldWidth; j++)
             {
-                int val = int.Parse(Level9[i].ToCharArray()[j].ToString());
+                int val = int.Parse(Level9[i][j].ToString());
                
                 Sprite tmpSpr = tileSpr[val];
-                bool isGround = (tmpSpr == tileSpr[1]) ? true : false;
+                bool isGround = tmpSpr == tileSpr[1];
                 CreateCell(isGround, tmpSpr, j, i, worldPosition);
             }
         }
@@ -372,10 +372,10 @@ public class LevelManagerScr : MonoBehaviour
         {
             for (int j = 0; j < fieldWidth; j++)
             {
-                int val = int.Parse(Level10[i].ToCharArray()[j].ToString());
+                int val = int.Parse(Level10[i][j].ToString());
                
                 Sprite tmpSpr = tileSpr[val];
-                bool isGround = (tmpSpr == tileSpr[1]) ? true : false;
+                bool isGround = tmpSpr == tileSpr[1];
                 CreateCell(isGround, tmpSpr, j, i, worldPosition);
             }
         }
