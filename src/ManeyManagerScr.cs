@@ -109,9 +109,9 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 6f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 0;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 25f;
-		// QuitLev removes backgrounds by searching for Fon1 to Fon5 components, not through this
-		// local.
-		GameObject fon = Instantiate(Fone1);
+		// QuitLev removes backgrounds by searching for Fon1 to Fon5 components, so the copy is not
+		// kept.
+		Instantiate(Fone1);
 		LivesCount = 20;
 		GameMoney = 600;
 		EnemCount = 500;
@@ -160,7 +160,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 5f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 0;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 24f;
-		GameObject fon = Instantiate(Fone2);
+		Instantiate(Fone2);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -199,7 +199,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 4f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 0;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 23f;
-		GameObject fon = Instantiate(Fone3);
+		Instantiate(Fone3);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -238,7 +238,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 0;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 22f;
-		GameObject fon = Instantiate(Fone4);
+		Instantiate(Fone4);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -277,7 +277,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 0;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 21f;
-		GameObject fon = Instantiate(Fone5);
+		Instantiate(Fone5);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -317,7 +317,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 0;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 20f;
-		GameObject fon = Instantiate(Fone1);
+		Instantiate(Fone1);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -356,7 +356,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 0;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 19f;
-		GameObject fon = Instantiate(Fone2);
+		Instantiate(Fone2);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -395,7 +395,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 0;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 18f;
-		GameObject fon = Instantiate(Fone3);
+		Instantiate(Fone3);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -434,7 +434,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 0;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 17f;
-		GameObject fon = Instantiate(Fone4);
+		Instantiate(Fone4);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -474,7 +474,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 0;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 16f;
-		GameObject fon = Instantiate(Fone5);
+		Instantiate(Fone5);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -510,7 +510,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 6f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 1;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 25f;
-		GameObject fon = Instantiate(Fone1);
+		Instantiate(Fone1);
 		LivesCount = 20;
 		GameMoney = 650;
 		EnemCount = 500;
@@ -553,7 +553,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 5f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 1;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 24f;
-		GameObject fon = Instantiate(Fone2);
+		Instantiate(Fone2);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -592,7 +592,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 4f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 1;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 23f;
-		GameObject fon = Instantiate(Fone3);
+		Instantiate(Fone3);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -631,7 +631,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 1;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 22f;
-		GameObject fon = Instantiate(Fone4);
+		Instantiate(Fone4);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -670,7 +670,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 1;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 21f;
-		GameObject fon = Instantiate(Fone5);
+		Instantiate(Fone5);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -709,7 +709,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 1;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 20f;
-		GameObject fon = Instantiate(Fone1);
+		Instantiate(Fone1);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -748,7 +748,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 1;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 19f;
-		GameObject fon = Instantiate(Fone2);
+		Instantiate(Fone2);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -787,7 +787,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 1;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 18f;
-		GameObject fon = Instantiate(Fone3);
+		Instantiate(Fone3);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -826,7 +826,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 1;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 17f;
-		GameObject fon = Instantiate(Fone4);
+		Instantiate(Fone4);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -865,7 +865,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 1;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 16f;
-		GameObject fon = Instantiate(Fone5);
+		Instantiate(Fone5);
 		Menu.SetActive (false);
 		canSpawn = true;
 		newLev21 = true;
@@ -901,7 +901,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 6f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 2;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 25f;
-		GameObject fon = Instantiate(Fone1);
+		Instantiate(Fone1);
 		LivesCount = 20;
 		GameMoney = 700;
 		EnemCount = 500;
@@ -944,7 +944,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 5f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 2;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 24f;
-		GameObject fon = Instantiate(Fone2);
+		Instantiate(Fone2);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -983,7 +983,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 4f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 2;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 23f;
-		GameObject fon = Instantiate(Fone3);
+		Instantiate(Fone3);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1022,7 +1022,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 2;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 22f;
-		GameObject fon = Instantiate(Fone4);
+		Instantiate(Fone4);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1061,7 +1061,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 2;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 21f;
-		GameObject fon = Instantiate(Fone5);
+		Instantiate(Fone5);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1100,7 +1100,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 2;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 20f;
-		GameObject fon = Instantiate(Fone1);
+		Instantiate(Fone1);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1139,7 +1139,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 2;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 19f;
-		GameObject fon = Instantiate(Fone2);
+		Instantiate(Fone2);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1178,7 +1178,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 2;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 18f;
-		GameObject fon = Instantiate(Fone3);
+		Instantiate(Fone3);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1217,7 +1217,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 2;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 17f;
-		GameObject fon = Instantiate(Fone4);
+		Instantiate(Fone4);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1256,7 +1256,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 2;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 16f;
-		GameObject fon = Instantiate(Fone5);
+		Instantiate(Fone5);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1291,7 +1291,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 6f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 3;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 25f;
-		GameObject fon = Instantiate(Fone1);
+		Instantiate(Fone1);
 		LivesCount = 20;
 		GameMoney = 750;
 		EnemCount = 500;
@@ -1334,7 +1334,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 5f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 3;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 24f;
-		GameObject fon = Instantiate(Fone2);
+		Instantiate(Fone2);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1373,7 +1373,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 4f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 3;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 23f;
-		GameObject fon = Instantiate(Fone3);
+		Instantiate(Fone3);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1412,7 +1412,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 3;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 22f;
-		GameObject fon = Instantiate(Fone4);
+		Instantiate(Fone4);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1451,7 +1451,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 3;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 21f;
-		GameObject fon = Instantiate(Fone5);
+		Instantiate(Fone5);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1490,7 +1490,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 3;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 20f;
-		GameObject fon = Instantiate(Fone1);
+		Instantiate(Fone1);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1529,7 +1529,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 3;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 19f;
-		GameObject fon = Instantiate(Fone2);
+		Instantiate(Fone2);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1568,7 +1568,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 3;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 18f;
-		GameObject fon = Instantiate(Fone3);
+		Instantiate(Fone3);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1607,7 +1607,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 3;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 17f;
-		GameObject fon = Instantiate(Fone4);
+		Instantiate(Fone4);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1646,7 +1646,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 3;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 16f;
-		GameObject fon = Instantiate(Fone5);
+		Instantiate(Fone5);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1681,7 +1681,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 6f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 4;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 25f;
-		GameObject fon = Instantiate(Fone1);
+		Instantiate(Fone1);
 		LivesCount = 20;
 		GameMoney = 800;
 		EnemCount = 500;
@@ -1724,7 +1724,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 5f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 4;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 24f;
-		GameObject fon = Instantiate(Fone2);
+		Instantiate(Fone2);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1763,7 +1763,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 4f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 4;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 23f;
-		GameObject fon = Instantiate(Fone3);
+		Instantiate(Fone3);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1802,7 +1802,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 4;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 22f;
-		GameObject fon = Instantiate(Fone4);
+		Instantiate(Fone4);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1841,7 +1841,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 4;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 21f;
-		GameObject fon = Instantiate(Fone5);
+		Instantiate(Fone5);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1880,7 +1880,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 4;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 20f;
-		GameObject fon = Instantiate(Fone1);
+		Instantiate(Fone1);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1919,7 +1919,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 4;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 19f;
-		GameObject fon = Instantiate(Fone2);
+		Instantiate(Fone2);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1958,7 +1958,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 4;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 18f;
-		GameObject fon = Instantiate(Fone3);
+		Instantiate(Fone3);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -1998,7 +1998,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 4;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 17f;
-		GameObject fon = Instantiate(Fone4);
+		Instantiate(Fone4);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
@@ -2037,7 +2037,7 @@ public class ManeyManagerScr : MonoBehaviour {
 		FindObjectOfType<EnemySpawner3Scr>().timeToSpawn = 3f;
 		FindObjectOfType<EnemySpawner4Scr>().spawnCount = 4;
 		FindObjectOfType<EnemySpawner4Scr>().timeToSpawn = 16f;
-		GameObject fon = Instantiate(Fone5);
+		Instantiate(Fone5);
 		Menu.SetActive (false);
 		canSpawn = true;
 	}
