@@ -2125,14 +2125,14 @@ public class ManeyManagerScr : MonoBehaviour {
 	/// </summary>
 	public void ShowEnemManey(int EnemManey){
 		GameMoney += EnemManey;
-		GameObject manep = Instantiate(EnemManeyPref);
+		GameObject popup = Instantiate(EnemManeyPref);
 		// GameObject.Find only finds an active object named exactly "Canvas". If there is none it
 		// returns null and this line throws. Passing false keeps the prefab's local layout
 		// relative to the canvas instead of its world position.
-		manep.transform.SetParent (GameObject.Find ("Canvas").transform, false);
+		popup.transform.SetParent (GameObject.Find ("Canvas").transform, false);
 		// EnemManeyPref must have an EnemManeyScr, or GetComponent returns null and SetParam
 		// throws.
-		manep.GetComponent<EnemManeyScr> ().SetParam (EnemManey);
+		popup.GetComponent<EnemManeyScr> ().SetParam (EnemManey);
 }
 	/// <summary>
 	/// Losing a life never shows 0. The hit that would take LivesCount from 1 to 0 ends the level
