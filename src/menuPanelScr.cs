@@ -15,7 +15,7 @@ public class menuPanelScr : MonoBehaviour
     /// from 2 to 50 ends up hidden. Saved values of 1 or below (negatives included) give the same
     /// result as having no save.
     /// </summary>
-    private int NLew;
+    private int savedLevel;
     
     /// <summary>
     /// One slot per level, named by level number, from Attack2 to Attack50. Every slot must be
@@ -90,7 +90,7 @@ public class menuPanelScr : MonoBehaviour
         if(PlayerPrefs.HasKey("LevelN")){
             // The stored number is used exactly as saved; it is not clamped to 2..50. Only values
             // in that range make any button visible.
-            NLew = PlayerPrefs.GetInt("LevelN");
+            savedLevel = PlayerPrefs.GetInt("LevelN");
         }
       
       // This pattern repeats for each level K from 2 to 50: hide AttackK, then, if the saved level
@@ -106,7 +106,7 @@ public class menuPanelScr : MonoBehaviour
       // level-6 to level-50 blocks hide Attack6 to Attack50. Four buttons end up visible, which is
       // the saved level minus 1. Start makes 49 hide calls plus 4 show calls, 53 SetActive calls
       // in all.
-      if(NLew == 2){
+      if(savedLevel == 2){
          // A saved level of 2 leaves only this one button visible in the panel.
          Attack2.SetActive(true);
       }
@@ -116,27 +116,27 @@ public class menuPanelScr : MonoBehaviour
       // From this block on, each list repeats every lower button as well as its own. A name left
       // out of one list would stay hidden only for players whose saved level is that block's
       // number, since no other block would show it for them.
-      if(NLew == 3){
+      if(savedLevel == 3){
          // Attack2 was already hidden at the top of Start. It is turned back on here, so for a
          // saved level of 3 it ends active.
          Attack2.SetActive(true);
          Attack3.SetActive(true);
       }
        Attack4.SetActive(false);
-      if(NLew == 4){
+      if(savedLevel == 4){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
       }
        Attack5.SetActive(false);
-      if(NLew == 5){
+      if(savedLevel == 5){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
          Attack5.SetActive(true);
       }
        Attack6.SetActive(false);
-      if(NLew == 6){
+      if(savedLevel == 6){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -144,7 +144,7 @@ public class menuPanelScr : MonoBehaviour
          Attack6.SetActive(true);
       }
        Attack7.SetActive(false);
-      if(NLew == 7){
+      if(savedLevel == 7){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -156,7 +156,7 @@ public class menuPanelScr : MonoBehaviour
       // Same pattern as above. Every button from Attack2 to Attack7 is already hidden at this
       // point, so the show list below starts from a known state.
       Attack8.SetActive(false);
-      if(NLew == 8){
+      if(savedLevel == 8){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -167,7 +167,7 @@ public class menuPanelScr : MonoBehaviour
       }
       
       Attack9.SetActive(false);
-      if(NLew == 9){
+      if(savedLevel == 9){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -179,7 +179,7 @@ public class menuPanelScr : MonoBehaviour
       }
       
       Attack10.SetActive(false);
-      if(NLew == 10){
+      if(savedLevel == 10){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -192,7 +192,7 @@ public class menuPanelScr : MonoBehaviour
       }
       
       Attack11.SetActive(false);
-      if(NLew == 11){
+      if(savedLevel == 11){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -206,7 +206,7 @@ public class menuPanelScr : MonoBehaviour
       }
       
       Attack12.SetActive(false);
-      if(NLew == 12){
+      if(savedLevel == 12){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -221,7 +221,7 @@ public class menuPanelScr : MonoBehaviour
       }
       
       Attack13.SetActive(false);
-      if(NLew == 13){
+      if(savedLevel == 13){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -237,7 +237,7 @@ public class menuPanelScr : MonoBehaviour
       }
       
       Attack14.SetActive(false);
-      if(NLew == 14){
+      if(savedLevel == 14){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -254,7 +254,7 @@ public class menuPanelScr : MonoBehaviour
       }
       
       Attack15.SetActive(false);
-      if(NLew == 15){
+      if(savedLevel == 15){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -272,7 +272,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack16.SetActive(false);
-      if(NLew == 16){
+      if(savedLevel == 16){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -291,7 +291,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack17.SetActive(false);
-      if(NLew == 17){
+      if(savedLevel == 17){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -311,7 +311,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack18.SetActive(false);
-      if(NLew == 18){
+      if(savedLevel == 18){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -332,7 +332,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack19.SetActive(false);
-      if(NLew == 19){
+      if(savedLevel == 19){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -354,7 +354,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack20.SetActive(false);
-      if(NLew == 20){
+      if(savedLevel == 20){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -380,7 +380,7 @@ public class menuPanelScr : MonoBehaviour
        // Same pattern. Only the block whose number equals the saved level changes anything beyond
        // hiding its own button.
        Attack21.SetActive(false);
-      if(NLew == 21){
+      if(savedLevel == 21){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -404,7 +404,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack22.SetActive(false);
-      if(NLew == 22){
+      if(savedLevel == 22){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -429,7 +429,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack23.SetActive(false);
-      if(NLew == 23){
+      if(savedLevel == 23){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -455,7 +455,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack24.SetActive(false);
-      if(NLew == 24){
+      if(savedLevel == 24){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -482,7 +482,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack25.SetActive(false);
-      if(NLew == 25){
+      if(savedLevel == 25){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -510,7 +510,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack26.SetActive(false);
-      if(NLew == 26){
+      if(savedLevel == 26){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -539,7 +539,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack27.SetActive(false);
-      if(NLew == 27){
+      if(savedLevel == 27){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -569,7 +569,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack28.SetActive(false);
-      if(NLew == 28){
+      if(savedLevel == 28){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -600,7 +600,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack29.SetActive(false);
-      if(NLew == 29){
+      if(savedLevel == 29){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -632,7 +632,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack30.SetActive(false);
-      if(NLew == 30){
+      if(savedLevel == 30){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -665,7 +665,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack31.SetActive(false);
-      if(NLew == 31){
+      if(savedLevel == 31){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -699,7 +699,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack32.SetActive(false);
-      if(NLew == 32){
+      if(savedLevel == 32){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -734,7 +734,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack33.SetActive(false);
-      if(NLew == 33){
+      if(savedLevel == 33){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -770,7 +770,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack34.SetActive(false);
-      if(NLew == 34){
+      if(savedLevel == 34){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -807,7 +807,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack35.SetActive(false);
-      if(NLew == 35){
+      if(savedLevel == 35){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -845,7 +845,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack36.SetActive(false);
-      if(NLew == 36){
+      if(savedLevel == 36){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -884,7 +884,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack37.SetActive(false);
-      if(NLew == 37){
+      if(savedLevel == 37){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -924,7 +924,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack38.SetActive(false);
-      if(NLew == 38){
+      if(savedLevel == 38){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -965,7 +965,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack39.SetActive(false);
-      if(NLew == 39){
+      if(savedLevel == 39){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -1007,7 +1007,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack40.SetActive(false);
-      if(NLew == 40){
+      if(savedLevel == 40){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -1050,7 +1050,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack41.SetActive(false);
-      if(NLew == 41){
+      if(savedLevel == 41){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -1094,7 +1094,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack42.SetActive(false);
-      if(NLew == 42){
+      if(savedLevel == 42){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -1139,7 +1139,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack43.SetActive(false);
-      if(NLew == 43){
+      if(savedLevel == 43){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -1185,7 +1185,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack44.SetActive(false);
-      if(NLew == 44){
+      if(savedLevel == 44){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -1232,7 +1232,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack45.SetActive(false);
-      if(NLew == 45){
+      if(savedLevel == 45){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -1280,7 +1280,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack46.SetActive(false);
-      if(NLew == 46){
+      if(savedLevel == 46){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -1329,7 +1329,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack47.SetActive(false);
-      if(NLew == 47){
+      if(savedLevel == 47){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -1379,7 +1379,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack48.SetActive(false);
-      if(NLew == 48){
+      if(savedLevel == 48){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -1430,7 +1430,7 @@ public class menuPanelScr : MonoBehaviour
       }
        
        Attack49.SetActive(false);
-      if(NLew == 49){
+      if(savedLevel == 49){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
@@ -1486,7 +1486,7 @@ public class menuPanelScr : MonoBehaviour
        Attack50.SetActive(false);
       // Top of the range. A saved value above 50 matches none of the blocks, so all 49 buttons end
       // up hidden, the same result as a player with no save.
-      if(NLew == 50){
+      if(savedLevel == 50){
          Attack2.SetActive(true);
          Attack3.SetActive(true);
          Attack4.SetActive(true);
